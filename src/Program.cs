@@ -1,0 +1,42 @@
+using System;
+using System.Diagnostics;
+
+namespace IXVEVO.Landarex.Packager.InstallMySQLServer
+{
+   internal class Program
+    {
+        static void Main(string[] args)
+        {
+            Program.InstallMySQLServer();
+        }
+
+        public static void InstallMySQLServer()
+        {
+            try
+            {
+                var cmdProcess = new Process();
+                var processStartInfo = new ProcessStartInfo();
+                processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                processStartInfo.Verb = "runas";
+                processStartInfo.UseShellExecute = false;
+                processStartInfo.FileName = @"C:\Program Files (x86)\MySQL\MySQL Installer for Windows\MySQLInstallerConsole.exe";
+                // Product spec is name;version;architecture, separated by semicolons.
+                processStartInfo.Arguments = "Community install server;5.7.27;x64 -silent";
+                cmdProcess.StartInfo = processStartInfo;
+                cmdProcess.Start();
+                // Blocks until the installer exits, so this tool ends only after installation
+                // finishes. The installer's own exit code is never read.
+                cmdProcess.WaitForExit();
+                cmdProcess.Close();
+
+            }
+            catch (System.Exception ex)
+            {
+                // Start failures are only printed, never rethrown, so the process still exits with
+                // code zero.
+                Console.WriteLine(ex.ToString());
+            }
+           
+        }
+    }
+}
