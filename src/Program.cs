@@ -18,15 +18,17 @@ namespace IXVEVO.Landarex.Packager.InstallMySQLServer
                 var processStartInfo = new ProcessStartInfo();
                 processStartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 processStartInfo.Verb = "runas";
-                processStartInfo.UseShellExecute = false;
+                // runas elevates only through the Windows shell, which other systems lack.
+                processStartInfo.UseShellExecute = OperatingSystem.IsWindows();
                 processStartInfo.FileName = @"C:\Program Files (x86)\MySQL\MySQL Installer for Windows\MySQLInstallerConsole.exe";
                 // Product spec is name;version;architecture, separated by semicolons.
                 processStartInfo.Arguments = "Community install server;5.7.27;x64 -silent";
                 cmdProcess.StartInfo = processStartInfo;
                 cmdProcess.Start();
                 // Blocks until the installer exits, so this tool ends only after installation
-                // finishes. The installer's own exit code is never read.
+                // finishes, with the installer's exit code.
                 cmdProcess.WaitForExit();
+                Environment.ExitCode = cmdProcess.ExitCode;
                 cmdProcess.Close();
 
             }
